@@ -1,6 +1,6 @@
 using UnityEngine;
 
-using com.webclap.unityLibraries.LS;
+using com.dornetro.unityLibraries.LS;
 
 /// <summary>
 /// 広告表示を行います．
@@ -54,12 +54,12 @@ public class AdSetting
 		
 		// Reuses the media ID 122538 from the icon ad with its own spot 298430, and leaves the iOS
 		// IDs at 0 as the icon ad does.
-		webclapUnityPlugin2.initIMobileFullScreenAd(21888, 122538, 298430, 0, 0);
+		dornetroUnityPlugin2.initIMobileFullScreenAd(21888, 122538, 298430, 0, 0);
 	}
 	
 	public static void IMobileFullScreenAd()
 	{
 		// This spot ID must match the 298430 passed to initIMobileFullScreenAd in Initialize.
-		webclapUnityPlugin2.showIMobileFullScreenAd(298430, 0);
+		dornetroUnityPlugin2.showIMobileFullScreenAd(298430, 0);
 	}
 }

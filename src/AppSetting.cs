@@ -1,5 +1,5 @@
 using UnityEngine;
-using com.webclap.unityLibraries.LS;
+using com.dornetro.unityLibraries.LS;
 
 /// <summary>
 /// 基本設定用クラスです．
@@ -21,10 +21,10 @@ public class AppSetting
 		}
 	
 		//---WebclapUnityPluginを初期化
-		webclapUnityPlugin2.Initialize();
+		dornetroUnityPlugin2.Initialize();
 		//---縦横サイズを1120*720で固定
-		webclapUnityPlugin2.BASE_WIDTH = 1120f;
-		webclapUnityPlugin2.BASE_HEIGHT = 720f;
+		dornetroUnityPlugin2.BASE_WIDTH = 1120f;
+		dornetroUnityPlugin2.BASE_HEIGHT = 720f;
 		
 		Globals.init();
 		Globals.SetWebclapAppIDs("YOUR_WEBCLAP_APP_ID", string.Empty);
@@ -33,7 +33,7 @@ public class AppSetting
 		Globals.appAppleId = string.Empty;
 		
 		//---mpsパラメータを初期化
-		webclapUnityPlugin2.initialize_metaps(
+		dornetroUnityPlugin2.initialize_metaps(
 			"YOUR_METAPS_USER_ID",
 			"YOUR_METAPS_APP_ID",
 			"YOUR_METAPS_APP_KEY",
@@ -46,8 +46,8 @@ public class AppSetting
 		//---分析を始めます．
 		Counter.Initialize();
 		//---ゲームを開始したことを送信
-		webclapUnityPlugin2.startGoogleAnalyticsCombo("UA-XXXXXXXX-X", string.Empty);
-		webclapUnityPlugin2.sendGoogleAnalyticsEvent("forProgrammer", "start", "mainScript");
+		dornetroUnityPlugin2.startGoogleAnalyticsCombo("UA-XXXXXXXX-X", string.Empty);
+		dornetroUnityPlugin2.sendGoogleAnalyticsEvent("forProgrammer", "start", "mainScript");
 		GentlemanStone.Initialize();		
 		// The flag is set only at the end, so if a step throws, the next call runs the whole setup
 		// again.
@@ -60,7 +60,7 @@ public class AppSetting
 	public static void launchOfferWall_metaps()
 	{
 		// Joins Globals.UUID and webclapAppId with an underscore, so call it after Initialize.
-		webclapUnityPlugin2.launchOfferWall_metaps(
+		dornetroUnityPlugin2.launchOfferWall_metaps(
 			Globals.UUID + "_" + Globals.webclapAppId,
 			"scenarioId"
 		);

@@ -61,7 +61,7 @@ public class AttackEffectSetting {
 		tmpDic.Add ("magical01",new EffectSettingBase {atlasName="AttackEffect2Texture",frameCount=13,soundFileName="magical01"});
 		tmpDic.Add ("beamSaber01",new EffectSettingBase {atlasName="AttackEffect2Texture",frameCount=6,soundFileName="beamSaber01"});
 		// Keys and sound names are independent. beamSaber02 plays the beamSaber01 sound, and
-		// suzuki_su reuses hammer01.
+		// kyouka_su reuses hammer01.
 		tmpDic.Add ("beamSaber02",new EffectSettingBase {atlasName="AttackEffect2Texture",frameCount=6,soundFileName="beamSaber01"});
 		tmpDic.Add ("sword03",new EffectSettingBase {atlasName="AttackEffect2Texture",frameCount=6,soundFileName="sword03"});
 		tmpDic.Add ("houcho01",new EffectSettingBase {atlasName="AttackEffect2Texture",frameCount=5,soundFileName="houcho01"});
@@ -69,9 +69,9 @@ public class AttackEffectSetting {
 
 		tmpDic.Add ("orange",new EffectSettingBase {atlasName="AttackEffect2Texture",frameCount=9,soundFileName="orange"});
 		tmpDic.Add ("suica",new EffectSettingBase {atlasName="AttackEffect2Texture",frameCount=9,soundFileName="suica"});
-		tmpDic.Add ("tanaka_su",new EffectSettingBase {atlasName="AttackEffect2Texture",frameCount=6,soundFileName="tanaka_su"});
+		tmpDic.Add ("enomoto_su",new EffectSettingBase {atlasName="AttackEffect2Texture",frameCount=6,soundFileName="tanaka_su"});
 		tmpDic.Add ("melon",new EffectSettingBase {atlasName="AttackEffect3Texture",frameCount=13,soundFileName="melon"});
-		tmpDic.Add ("suzuki_su",new EffectSettingBase {atlasName="AttackEffect3Texture",frameCount=7,soundFileName="hammer01"});
+		tmpDic.Add ("kyouka_su",new EffectSettingBase {atlasName="AttackEffect3Texture",frameCount=7,soundFileName="hammer01"});
 
 		effectSetting = tmpDic;
 	}

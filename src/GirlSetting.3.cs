@@ -151,10 +151,6 @@ public partial class GirlSetting
 		public int sort;
 	}
 
-	private static Dictionary<int, Dictionary<int, GirlSettingBase>> girlBaseData;
-
-	public static Dictionary<string, BigInteger> levelUpCostCache;
-
 	public static void Initialize()
 	{
 		SetGirlBaseData();
@@ -199,7 +195,7 @@ public partial class GirlSetting
 			{
 				continue;
 			}
-			if (item.Value.effectiveType == BoosterSetting.BoosterEffectiveType.All)
+			if (item.Value.effectiveType == BoosterSetting.BoosterEffectiveType.AllAttack)
 			{
 				realGirlData.itemAttackEffective += item.Value.effective;
 				realGirlData.itemAttackEffectiveTypeAll += item.Value.effective;

@@ -108,7 +108,7 @@ namespace LibraryScene
             //広告
             if (!UserData.GetOffAdFlag()) {
                 var ad = com.dornetro.unityLibraries.LS.AdManager.GetInstance();
-                ad.ShowSelect(new string[] { "DornetroAd" });
+                ad.ShowSelect(new string[] { "WebclapAd" });
             }
 
             com.dornetro.unityLibraries.LS.Control.subLayouts["BottomButtons"].SetActive(true);
@@ -121,7 +121,7 @@ namespace LibraryScene
 
             // This resets the story state, in case a story was still open when the scene was left.
             eventMode = false;
-            Sound.StoryBGM();
+            com.dornetro.unityLibraries.LS.Sound.StoryBGM();
 
             // The story layer is hidden on entry, so that a story left open earlier does not cover
             // the page.

@@ -32,6 +32,15 @@ namespace TopScene
 			Control.layouts["Material"] = GameObject.Find("Layout_Material");
 			Control.scripts["Material"] = new MaterialScript("Layout_Material");
 
+			Control.layouts["Library"] = GameObject.Find("Layout_Library");
+			Control.scripts["Library"] = new LibraryScene.LibraryScript("Layout_Library");
+
+			Control.layouts["Shop"] = GameObject.Find("Layout_Shop");
+			Control.scripts["Shop"] = new ShopScene.ShopScript("Layout_Shop");
+
+			Control.layouts["StoneBuy"] = GameObject.Find("Layout_StoneBuy");
+			Control.scripts["StoneBuy"] = new StoneBuyScript("Layout_StoneBuy");
+
 			Control.subLayouts["BottomButtons"] = GameObject.Find("Sub_BottomButtons");
 			Control.subLayouts["HeaderCounter"] = GameObject.Find("Sub_HeaderCounter");
 
