@@ -25,6 +25,7 @@ public class BattleMemberController
 	/// </summary>
 	public static void Initialize()
 	{
+		attackWait = new Dictionary<int, float>();
 		ReloadAllGirlData();
 
 		long awaySeconds = Math.Min(DateTimeOffset.Now.ToUnixTimeSeconds() - UserData.GetLastSaveTime(), UserData.GetAutoAttackTime());

@@ -1,0 +1,59 @@
+using System;
+using ScottGarland;
+using UnityEngine;
+using Xunit;
+
+public class SaveTests
+{
+	[Fact]
+	public void GoldAndTodaysLogOutliveARestart()
+	{
+		GameTest.NewGame();
+		BigInteger gold = Counter.GetTotalPoint();
+		Counter.AddTotalPoint(123);
+
+		GameTest.Restart();
+		Assert.True(Counter.GetTotalPoint() >= gold + 123);
+		Assert.Equal(Counter.GetTotalPoint(), UserData.GetDailyLog(DateTime.Now.ToString("yyyyMMdd")));
+		Assert.Equal(Counter.GetTotalPoint(), UserData.GetGlobalLog());
+		Assert.Equal(Counter.BigIntNumberFormat(Counter.GetTotalPoint(), 1) + "G", GameTest.Label("Sub_HeaderCounter/HeaderCounter/TotalPoint"));
+	}
+
+	[Fact]
+	public void TimeAwayPaysThePartysAttackUpToTheAutoAttackTime()
+	{
+		GameTest.NewGame();
+		UserData.BuyNewGirl(GirlSetting.GirlId.Charlotte01);
+		long now = DateTimeOffset.Now.ToUnixTimeSeconds();
+
+		// 100 seconds away pay 100 seconds of PPS 16 (a second more if the clock turns meanwhile).
+		PlayerPrefs.SetString("LastSaveTime", "" + (now - 100));
+		PlayerPrefs.Save();
+		BigInteger gold = Counter.GetTotalPoint();
+		GameTest.Restart();
+		BigInteger paid = Counter.GetTotalPoint() - gold;
+		Assert.True(paid >= 16 * 100 && paid <= 16 * 101, "paid " + paid);
+
+		// Three hours away pay the 1800 seconds of the auto attack time only.
+		PlayerPrefs.SetString("LastSaveTime", "" + (now - 3 * 3600));
+		PlayerPrefs.Save();
+		gold = Counter.GetTotalPoint();
+		GameTest.Restart();
+		Assert.Equal(gold + 16 * 1800, Counter.GetTotalPoint());
+	}
+
+	[Fact]
+	public void NumbersAreShownInUnitsOfTenThousand()
+	{
+		Assert.Equal("0", Counter.BigIntNumberFormat(0, 1));
+		Assert.Equal("9999", Counter.BigIntNumberFormat(9999, 1));
+		Assert.Equal("1万", Counter.BigIntNumberFormat(10000, 1));
+		Assert.Equal("1億2345万", Counter.BigIntNumberFormat(123456789, 1));
+		Assert.Equal("1億", Counter.BigIntNumberFormat(100000000, 1));
+		Assert.Equal("1億5万", Counter.BigIntNumberFormat(100050000, 1));
+		Assert.Equal("1兆2345億6789万", Counter.BigIntNumberFormat(new BigInteger("1234567890123"), 2));
+		Assert.Equal("1兆", Counter.BigIntNumberFormat(new BigInteger("1234567890123"), 0));
+		Assert.Equal("1極", Counter.BigIntNumberFormat(new BigInteger("1" + new string('0', 48)), 1));
+		Assert.Equal("12345極", Counter.BigIntNumberFormat(new BigInteger("12345" + new string('0', 48)), 1));
+	}
+}
