@@ -21,6 +21,8 @@ public static class GameTest
 		MainScript.antiOnPauseQuit = false;
 		StoneServer.reachable = true;
 		PlayerPrefs.path = Path.Combine(Path.GetTempPath(), "slime-test-" + Guid.NewGuid() + ".txt");
+		// Saved a minute ahead, so this start pays no time away whenever the clock turns.
+		PlayerPrefs.SetString("LastSaveTime", "" + (DateTimeOffset.Now.ToUnixTimeSeconds() + 60));
 		return StartAgain();
 	}
 

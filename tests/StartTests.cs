@@ -30,7 +30,8 @@ public class StartTests
 		SceneControl.targetSceneryName = string.Empty;
 
 		Assert.Equal("Library", Control.nowSencery);
-		Assert.True(GameTest.Shown("Layout_Library/Map"));
+		Assert.True(GameTest.Shown("Layout_Library"));
+		Assert.Equal("story", Sound.bgm);
 	}
 
 	[Fact]
