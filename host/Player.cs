@@ -112,13 +112,18 @@ public class Player
 
 	private static void AddLines(List<string> lines, GameObject target, string path)
 	{
+		// A shown object with nothing to print and nothing under it is a marker, such as a clear mark.
+		if (target.GetComponents().Count == 0 && target.transform.children.Count == 0)
+		{
+			lines.Add(path + ": shown" + (target.transform.localScale.x != 1 ? " at width " + target.transform.localScale.x : ""));
+		}
 		foreach (Component component in target.GetComponents())
 		{
 			if (component is UILabel)
 			{
 				lines.Add(path + ": " + ("" + ((UILabel)component).text).Replace("\n", " "));
 			}
-			else if (component is UISprite)
+			else if (component is UISprite && !string.IsNullOrEmpty(((UISprite)component).spriteName))
 			{
 				lines.Add(path + ": sprite " + ((UISprite)component).spriteName);
 			}
