@@ -38,6 +38,25 @@ public class BattleTests
 	}
 
 	[Fact]
+	public void EveryGirlsHitShowsHerEffect()
+	{
+		Player player = GameTest.NewGame();
+		for (int girlId = 2; girlId <= GirlSetting.GirlId.maxId; girlId++)
+		{
+			UserData.BuyNewGirl(girlId);
+		}
+		player.Start();
+		player.Wait(20);
+
+		for (int girlId = 2; girlId <= GirlSetting.GirlId.maxId; girlId++)
+		{
+			string effect = GirlSetting.GetRealGirlData(girlId).attackEffectName;
+			string sprite = GameTest.Get("Layout_Top/Effects/Girl" + girlId).GetComponent<UISprite>().spriteName;
+			Assert.StartsWith(effect + "_", sprite);
+		}
+	}
+
+	[Fact]
 	public void TheBossFallsWithItsBonusAndTheNextStageBegins()
 	{
 		Player player = GameTest.NewGame();

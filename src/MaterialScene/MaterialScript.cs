@@ -89,7 +89,11 @@ public class MaterialScript : SceneryBase, ISceneryBase
 				this.Find(row + "/Need").GetComponent<UILabel>().text = "入手済み";
 				this.Hide(new string[]{row + "/BuyButton"});
 			}else{
-				this.Find(row + "/Need").GetComponent<UILabel>().text = "素材" + booster.needMaterial1Number + "×" + booster.needMaterial1Count + " 素材" + booster.needMaterial2Number + "×" + booster.needMaterial2Count;
+				var need = "素材" + booster.needMaterial1Number + "×" + booster.needMaterial1Count;
+				if (booster.needMaterial2Count > 0) {
+					need += " 素材" + booster.needMaterial2Number + "×" + booster.needMaterial2Count;
+				}
+				this.Find(row + "/Need").GetComponent<UILabel>().text = need;
 				this.Find(row + "/BuyButton/Label").GetComponent<UILabel>().text = "入手";
 				this.Show(new string[]{row + "/BuyButton"});
 			}
