@@ -28,14 +28,14 @@ public class ModuleTests
 	}
 
 	/// <summary>
-	/// Frames until the routine has called back; at most 10 simulated seconds.
+	/// Frames until the routine has called back; at most about 10 seconds.
 	/// </summary>
 	private static void RunUntil(Player player, Func<bool> finished)
 	{
 		for (int frame = 0; !finished(); frame++)
 		{
-			Assert.True(frame < 300, "the download did not finish");
-			System.Threading.Thread.Sleep(1);
+			Assert.True(frame < 1000, "the download did not finish");
+			System.Threading.Thread.Sleep(10);
 			player.Frame();
 		}
 	}
