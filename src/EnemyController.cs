@@ -45,7 +45,7 @@ public class EnemyController
 	/// </summary>
 	public static bool IsBoss
 	{
-		get { return stageData != null && UserData.GetClearEnemyCount() == stageData.enemy.Length - 1; }
+		get { return UserData.GetClearEnemyCount() == stageData.enemy.Length - 1; }
 	}
 
 	/// <summary>
