@@ -20,7 +20,6 @@ public class AnimUtils
 			to = to,
 			onUpdate = onUpdate,
 			onComplete = onComplete,
-			layer = layer,
 		});
 	}
 }

@@ -22,11 +22,6 @@ public class Counter
 		shownPoint = -1;
 	}
 
-	public static BigInteger GetTotalPoint()
-	{
-		return totalPoint;
-	}
-
 	/// <summary>
 	/// Gold earned goes to the total, today's daily log and the global log alike.
 	/// </summary>

@@ -15,7 +15,6 @@ public class Sequencer
 		public float to;
 		public Action<float> onUpdate;
 		public Action onComplete;
-		public string layer;
 	}
 
 	static Dictionary<string, Queue<TweenTask>> groups = new Dictionary<string, Queue<TweenTask>>();

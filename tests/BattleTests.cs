@@ -67,14 +67,14 @@ public class BattleTests
 
 		// 1500 + the 15000 not yet dealt + 180 × PPS 1.
 		Assert.Equal(new BigInteger(16680), EnemyController.GetEnemyHp());
-		BigInteger gold = Counter.GetTotalPoint();
+		BigInteger gold = UserData.GetTotalPoint();
 		EnemyController.AddDamage(GirlSetting.GirlId.Sakura01, 16680);
 
 		Assert.Equal(2, UserData.GetPlayingStageId());
 		Assert.Equal(1, UserData.GetClearStageId());
 		Assert.Equal(0, UserData.GetClearEnemyCount());
 		Assert.Equal(new BigInteger(0), UserData.GetStageTotalDamage());
-		Assert.Equal(gold + 16680 + 60000, Counter.GetTotalPoint());
+		Assert.Equal(gold + 16680 + 60000, UserData.GetTotalPoint());
 		Assert.Equal(new BigInteger(2), UserData.GetMaterialCount(1));
 		player.Frame();
 		Assert.Equal("ステージ2", GameTest.Label("Layout_Top/StageNumber"));
@@ -109,10 +109,10 @@ public class BattleTests
 	{
 		Player player = GameTest.NewGame();
 		GameTest.Tap(player, "Sub_BottomButtons/BottomButton/Library");
-		BigInteger gold = Counter.GetTotalPoint();
+		BigInteger gold = UserData.GetTotalPoint();
 		EnemyController.AddDamage(GirlSetting.GirlId.Sakura01, 100);
 		Assert.Equal(0, UserData.GetClearEnemyCount());
-		Assert.Equal(gold + 100, Counter.GetTotalPoint());
+		Assert.Equal(gold + 100, UserData.GetTotalPoint());
 
 		GameTest.Tap(player, "Sub_BottomButtons/BottomButton/Top");
 		GameTest.Tap(player, "Layout_Top/Enemy");
@@ -141,9 +141,9 @@ public class BattleTests
 		UserData.BuyNewGirl(GirlSetting.GirlId.Charlotte01);
 		UserData.UpDoubleTapLevel();
 		player.Start();
-		BigInteger gold = Counter.GetTotalPoint();
+		BigInteger gold = UserData.GetTotalPoint();
 
 		GameTest.Tap(player, "Layout_Top/Enemy");
-		Assert.Equal(gold + 32, Counter.GetTotalPoint());
+		Assert.Equal(gold + 32, UserData.GetTotalPoint());
 	}
 }

@@ -9,14 +9,14 @@ public class SaveTests
 	public void GoldAndTodaysLogOutliveARestart()
 	{
 		GameTest.NewGame();
-		BigInteger gold = Counter.GetTotalPoint();
+		BigInteger gold = UserData.GetTotalPoint();
 		Counter.AddTotalPoint(123);
 
 		GameTest.Restart();
-		Assert.True(Counter.GetTotalPoint() >= gold + 123);
-		Assert.Equal(Counter.GetTotalPoint(), UserData.GetDailyLog(DateTime.Now.ToString("yyyyMMdd")));
-		Assert.Equal(Counter.GetTotalPoint(), UserData.GetGlobalLog());
-		Assert.Equal(Counter.BigIntNumberFormat(Counter.GetTotalPoint(), 1) + "G", GameTest.Label("Sub_HeaderCounter/HeaderCounter/TotalPoint"));
+		Assert.True(UserData.GetTotalPoint() >= gold + 123);
+		Assert.Equal(UserData.GetTotalPoint(), UserData.GetDailyLog(DateTime.Now.ToString("yyyyMMdd")));
+		Assert.Equal(UserData.GetTotalPoint(), UserData.GetGlobalLog());
+		Assert.Equal(Counter.BigIntNumberFormat(UserData.GetTotalPoint(), 1) + "G", GameTest.Label("Sub_HeaderCounter/HeaderCounter/TotalPoint"));
 	}
 
 	[Fact]
@@ -29,17 +29,17 @@ public class SaveTests
 		// 100 seconds away pay 100 seconds of PPS 16 (a second more if the clock turns meanwhile).
 		PlayerPrefs.SetString("LastSaveTime", "" + (now - 100));
 		PlayerPrefs.Save();
-		BigInteger gold = Counter.GetTotalPoint();
+		BigInteger gold = UserData.GetTotalPoint();
 		GameTest.Restart();
-		BigInteger paid = Counter.GetTotalPoint() - gold;
+		BigInteger paid = UserData.GetTotalPoint() - gold;
 		Assert.True(paid >= 16 * 100 && paid <= 16 * 101, "paid " + paid);
 
 		// Three hours away pay the 1800 seconds of the auto attack time only.
 		PlayerPrefs.SetString("LastSaveTime", "" + (now - 3 * 3600));
 		PlayerPrefs.Save();
-		gold = Counter.GetTotalPoint();
+		gold = UserData.GetTotalPoint();
 		GameTest.Restart();
-		Assert.Equal(gold + 16 * 1800, Counter.GetTotalPoint());
+		Assert.Equal(gold + 16 * 1800, UserData.GetTotalPoint());
 	}
 
 	[Fact]

@@ -80,10 +80,10 @@ public class ShopTests
 		Player player = OpenShop(500);
 		UserData.BuyNewGirl(GirlSetting.GirlId.Charlotte01);
 		BattleMemberController.ReloadAllGirlData();
-		BigInteger gold = Counter.GetTotalPoint();
+		BigInteger gold = UserData.GetTotalPoint();
 
 		Buy(player, "SpecialItem3Gold1");
-		Assert.Equal(gold + 16 * 3600, Counter.GetTotalPoint());
+		Assert.Equal(gold + 16 * 3600, UserData.GetTotalPoint());
 		Assert.Equal(400, StoneServer.GetBalance(Globals.UUID));
 	}
 
