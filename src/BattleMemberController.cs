@@ -21,14 +21,14 @@ public class BattleMemberController
 	/// <summary>
 	/// 初期化します．
 	/// Pays the gold that the party earned while the app was closed, up to the auto attack time.
-	/// The payment saves, so a second call in the same run finds no time away left.
+	/// UserData measured the time away once at the start, and only the first call takes it.
 	/// </summary>
 	public static void Initialize()
 	{
 		attackWait = new Dictionary<int, float>();
 		ReloadAllGirlData();
 
-		long awaySeconds = Math.Min(DateTimeOffset.Now.ToUnixTimeSeconds() - UserData.GetLastSaveTime(), UserData.GetAutoAttackTime());
+		long awaySeconds = Math.Min(UserData.TakeAwaySeconds(), UserData.GetAutoAttackTime());
 		if (awaySeconds > 0)
 		{
 			Counter.AddTotalPoint(GetTotalPPS() * awaySeconds);
@@ -52,12 +52,20 @@ public class BattleMemberController
 				}
 			}
 		}
+		// EXキャラは通常キャラ全員分の毎秒の攻撃力×倍率を，自分の攻撃間隔ごとに与えます．
+		foreach (GirlSetting.RealGirlData member in members)
+		{
+			if (member.exCharacter)
+			{
+				member.realAttack = GetStandardPPS() * member.exAttackMagnification * 10 * (int)(member.attackCycle * 10f) / 100;
+			}
+		}
 	}
 
 	/// <summary>
-	/// The standard girls' attack per second; each EX girl adds that sum times her magnification.
+	/// The standard girls' attack per second.
 	/// </summary>
-	public static BigInteger GetTotalPPS()
+	private static BigInteger GetStandardPPS()
 	{
 		BigInteger standardPPS = 0;
 		foreach (GirlSetting.RealGirlData member in members)
@@ -67,6 +75,15 @@ public class BattleMemberController
 				standardPPS += member.attackPerSecond;
 			}
 		}
+		return standardPPS;
+	}
+
+	/// <summary>
+	/// The standard girls' attack per second; each EX girl adds that sum times her magnification.
+	/// </summary>
+	public static BigInteger GetTotalPPS()
+	{
+		BigInteger standardPPS = GetStandardPPS();
 		BigInteger totalPPS = standardPPS;
 		foreach (GirlSetting.RealGirlData member in members)
 		{

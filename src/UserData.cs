@@ -8,16 +8,34 @@ using ScottGarland;
 /// </summary>
 public class UserData
 {
+	// 起動時に測った前回セーブからの経過秒
+	private static long awaySeconds;
+
 	/// <summary>
-	/// 初期化します．
+	/// 初期化します．Measures the time away once, before anything of this start saves.
 	/// </summary>
 	public static void Initialize()
 	{
-		// A new player has no save time yet, so the first start pays nothing for time away.
-		if (!PlayerPrefs.HasKey("LastSaveTime"))
+		awaySeconds = 0;
+		if (PlayerPrefs.HasKey("LastSaveTime"))
 		{
+			awaySeconds = DateTimeOffset.Now.ToUnixTimeSeconds() - GetLastSaveTime();
+		}
+		else
+		{
+			// A new player has no save time yet, so the first start pays nothing for time away.
 			Save();
 		}
+	}
+
+	/// <summary>
+	/// The seconds away measured at this start; the first call takes them, later calls get 0.
+	/// </summary>
+	public static long TakeAwaySeconds()
+	{
+		long seconds = awaySeconds;
+		awaySeconds = 0;
+		return seconds;
 	}
 
 	/// <summary>

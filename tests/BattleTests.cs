@@ -1,5 +1,6 @@
 using com.dornetro.unityLibraries.LS;
 using ScottGarland;
+using UnityEngine;
 using Xunit;
 
 public class BattleTests
@@ -132,6 +133,12 @@ public class BattleTests
 		// Sakura 1 + Charlotte 15; Grape ×1, the white queen's second tier ×2 (her first ×1).
 		int queenMagnification = GirlSetting.GetGirlSettingBase(GirlSetting.GirlId.QueenWhite01, 1).exAttackMagnification;
 		Assert.Equal(new BigInteger(16 + 16 * 1 + 16 * queenMagnification), BattleMemberController.GetTotalPPS());
+
+		// Their hits bring that much: 18 seconds are two of Grape's cycles and three of the queen's.
+		Time.deltaTime = 18f;
+		BattleMemberController.Loop();
+		Assert.Equal(new BigInteger(16 * 1 * 18), UserData.GetGirlTotalDamage(GirlSetting.GirlId.Grape));
+		Assert.Equal(new BigInteger(16 * queenMagnification * 18), UserData.GetGirlTotalDamage(GirlSetting.GirlId.QueenWhite01));
 	}
 
 	[Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using ScottGarland;
 using UnityEngine;
 using Xunit;
@@ -34,12 +35,23 @@ public class SaveTests
 		BigInteger paid = UserData.GetTotalPoint() - gold;
 		Assert.True(paid >= 16 * 100 && paid <= 16 * 101, "paid " + paid);
 
+		// The start paid it once: another screen's Initialize pays nothing, whatever the save time.
+		PlayerPrefs.SetString("LastSaveTime", "" + (now - 100));
+		gold = UserData.GetTotalPoint();
+		BattleMemberController.Initialize();
+		Assert.Equal(gold, UserData.GetTotalPoint());
+
 		// Three hours away pay the 1800 seconds of the auto attack time only.
 		PlayerPrefs.SetString("LastSaveTime", "" + (now - 3 * 3600));
 		PlayerPrefs.Save();
 		gold = UserData.GetTotalPoint();
 		GameTest.Restart();
 		Assert.Equal(gold + 16 * 1800, UserData.GetTotalPoint());
+
+		// A save with no save time yet is a new player's: nothing is paid.
+		File.WriteAllText(PlayerPrefs.path, "TotalPoint\t1000\n");
+		GameTest.Restart();
+		Assert.Equal(new BigInteger(1000), UserData.GetTotalPoint());
 	}
 
 	[Fact]
