@@ -56,7 +56,7 @@ public class ModuleTests
 	}
 
 	[Fact]
-	public void DownloadAndCacheEndsInItsOwnErrorForAMissingFile()
+	public void ADownloadEndsInItsOwnErrorForAMissingFileAndFetchesNoMore()
 	{
 		Player player = GameTest.NewGame();
 		string url = new Uri(Path.Combine(Path.GetTempPath(), "slime-missing-" + Guid.NewGuid() + ".zip")).AbsoluteUri;
@@ -64,6 +64,24 @@ public class ModuleTests
 		player.main.StartCoroutine(AssetBundleHelper.DownloadAndCache(url, 1, new List<string> {"bgm_title"}, null, null, 0.1f));
 		Exception error = Assert.ThrowsAny<Exception>(() => RunUntil(player, () => false));
 		Assert.StartsWith("WWWダウンロードにエラーがありました:", error.Message);
+
+		// In a list, the file after the missing one is never fetched and onFinished never called.
+		string good = new Uri(WriteBundle("chara02.png")).AbsoluteUri;
+		var defs = new[] {
+			new AssetBundleHelper.DownloadDefinision { name = "missing", url = url, version = 1, loadTargets = new[] {"bgm_title"} },
+			new AssetBundleHelper.DownloadDefinision { name = "chara", url = good, version = 1, loadTargets = new[] {"chara02"} },
+		};
+		bool finished = false;
+		player.main.StartCoroutine(AssetBundleHelper.DownloadAndCache20140929(player.main, defs, null, value => finished = true, 0.1f));
+		error = Assert.ThrowsAny<Exception>(() => RunUntil(player, () => false));
+		Assert.StartsWith("WWWダウンロードにエラーがありました:", error.Message);
+		for (int frame = 0; frame < 30; frame++)
+		{
+			System.Threading.Thread.Sleep(10);
+			player.Frame();
+		}
+		Assert.False(finished);
+		Assert.False(Caching.bundles.ContainsKey(good + "#1"));
 	}
 
 	[Fact]

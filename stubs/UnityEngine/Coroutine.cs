@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Coroutine: a routine that runs a step a frame until what it yields is
 // over (null: the next frame; WaitForSeconds: its time; a Coroutine: its end). The host steps them.
+// A routine that threw ends, and one that waits on it ends with it, never resumed.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -10,6 +11,7 @@ namespace UnityEngine
 		private static List<Coroutine> running = new List<Coroutine>();
 
 		public bool isDone;
+		private bool threw;
 		private IEnumerator routine;
 		private object waitingFor;
 
@@ -35,6 +37,12 @@ namespace UnityEngine
 		{
 			WaitForSeconds wait = this.waitingFor as WaitForSeconds;
 			Coroutine inner = this.waitingFor as Coroutine;
+			if (inner != null && inner.threw)
+			{
+				this.isDone = this.threw = true;
+				running.Remove(this);
+				return;
+			}
 			if (this.isDone || (wait != null && Time.time < wait.endTime) || (inner != null && !inner.isDone))
 			{
 				return;
@@ -45,7 +53,7 @@ namespace UnityEngine
 			}
 			catch
 			{
-				this.isDone = true;
+				this.isDone = this.threw = true;
 				throw;
 			}
 			finally
