@@ -20,7 +20,7 @@ public class AppSetting
 			return;
 		}
 	
-		//---WebclapUnityPluginを初期化
+		//---dornetroUnityPlugin2を初期化
 		dornetroUnityPlugin2.Initialize();
 		//---縦横サイズを1120*720で固定
 		dornetroUnityPlugin2.BASE_WIDTH = 1120f;

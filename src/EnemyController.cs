@@ -91,13 +91,10 @@ public class EnemyController
 			return;
 		}
 
-		// ボス：クリアボーナスを得て次のステージへ（stage 31 on the first clear has none）
-		if (stageData.clearBonus != null)
+		// ボス：クリアボーナスを得て次のステージへ
+		foreach (StageSetting.treasureSetting treasure in stageData.clearBonus)
 		{
-			foreach (StageSetting.treasureSetting treasure in stageData.clearBonus)
-			{
-				AddTreasure(treasure);
-			}
+			AddTreasure(treasure);
 		}
 		int stageId = UserData.GetPlayingStageId();
 		if (UserData.GetClearStageId() < stageId)

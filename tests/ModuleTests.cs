@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
 using net.talvira.cs.game.IndependentModules;
 using UnityEngine;
 using Xunit;
@@ -56,23 +58,32 @@ public class ModuleTests
 	}
 
 	[Fact]
-	public void ADownloadEndsInItsOwnErrorForAMissingFileAndFetchesNoMore()
+	public void ADownloadEndsInItsOwnErrorAndFetchesNoMore()
 	{
 		Player player = GameTest.NewGame();
 		string url = new Uri(Path.Combine(Path.GetTempPath(), "slime-missing-" + Guid.NewGuid() + ".zip")).AbsoluteUri;
 
-		player.main.StartCoroutine(AssetBundleHelper.DownloadAndCache(url, 1, new List<string> {"bgm_title"}, null, null, 0.1f));
-		Exception error = Assert.ThrowsAny<Exception>(() => RunUntil(player, () => false));
+		// The error is thrown at the first step that finds the download over, maybe at the start.
+		Exception error = Assert.ThrowsAny<Exception>(() => {
+			player.main.StartCoroutine(AssetBundleHelper.DownloadAndCache(url, 1, new List<string> {"bgm_title"}, null, null, 0.1f));
+			RunUntil(player, () => false);
+		});
 		Assert.StartsWith("WWWダウンロードにエラーがありました:", error.Message);
 
-		// In a list, the file after the missing one is never fetched and onFinished never called.
+		// In a list, the file after a failed one is never fetched and onFinished never called. The
+		// failure comes frames after the start: this machine's server drops the first request.
+		TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+		server.Start();
 		string good = new Uri(WriteBundle("chara02.png")).AbsoluteUri;
 		var defs = new[] {
-			new AssetBundleHelper.DownloadDefinision { name = "missing", url = url, version = 1, loadTargets = new[] {"bgm_title"} },
+			new AssetBundleHelper.DownloadDefinision { name = "dropped", url = "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/bgm.zip", version = 1, loadTargets = new[] {"bgm_title"} },
 			new AssetBundleHelper.DownloadDefinision { name = "chara", url = good, version = 1, loadTargets = new[] {"chara02"} },
 		};
 		bool finished = false;
 		player.main.StartCoroutine(AssetBundleHelper.DownloadAndCache20140929(player.main, defs, null, value => finished = true, 0.1f));
+		player.Wait(0.5f);
+		server.AcceptTcpClient().Close();
+		server.Stop();
 		error = Assert.ThrowsAny<Exception>(() => RunUntil(player, () => false));
 		Assert.StartsWith("WWWダウンロードにエラーがありました:", error.Message);
 		for (int frame = 0; frame < 30; frame++)
@@ -119,29 +130,47 @@ public class ModuleTests
 
 		UniqueKey first = UniqueKey.Get();
 		UniqueKey second = UniqueKey.Get();
-		Assert.NotSame(first, second);
 		Assert.Contains(first, UniqueKey.generatedKeys.Values);
 		Assert.Contains(second, UniqueKey.generatedKeys.Values);
+
+		// Go's 100000 keys of "test" are one registered key.
+		StringKey.generatedKeys.Remove("test");
+		int keyCount = StringKey.generatedKeys.Count;
 		Assert.Contains("====UNITTEST END====", UniqueKeyClassUnittest.Go());
+		Assert.Equal(keyCount + 1, StringKey.generatedKeys.Count);
+		Assert.True(StringKey.generatedKeys.ContainsKey("test"));
 	}
 
-	[Fact]
-	public void TheTreasureDebugLogSumsEachStagesDrops()
+	/// <summary>
+	/// What the action writes to the console.
+	/// </summary>
+	private static string Printed(Action action)
 	{
 		StringWriter output = new StringWriter();
 		TextWriter console = Console.Out;
 		Console.SetOut(output);
 		try
 		{
-			StageSetting.enemyTreasureSettingDebug();
-			AdSetting.IMobileFullScreenAd();
+			action();
 		}
 		finally
 		{
 			Console.SetOut(console);
 		}
-		Assert.Contains("clearCount 0 stage 1\nmaterial1 2\nmaterial2 0\n", output.ToString());
-		Assert.Contains("clearCount 1 stage 1\nmaterial1 140\nmaterial2 440\nmaterial3 200\nmaterial4 24\nmaterial5 4\n", output.ToString());
-		Assert.Contains("full screen ad shown at spot 298430", output.ToString());
+		return output.ToString();
+	}
+
+	[Fact]
+	public void TheTreasureDebugLogSumsEachStagesDrops()
+	{
+		string output = Printed(StageSetting.enemyTreasureSettingDebug);
+		Assert.Contains("clearCount 0 stage 1\nmaterial1 2\nmaterial2 0\n", output);
+		Assert.Contains("clearCount 1 stage 1\nmaterial1 140\nmaterial2 440\nmaterial3 200\nmaterial4 24\nmaterial5 4\n", output);
+	}
+
+	[Fact]
+	public void TheFullScreenAdShowsAtTheSpotThatWasSetUp()
+	{
+		Assert.Contains("full screen ad shown at spot 298430", Printed(AdSetting.IMobileFullScreenAd));
 	}
 }

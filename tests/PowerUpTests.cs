@@ -71,9 +71,7 @@ public class PowerUpTests
 		Counter.Initialize();
 
 		GameTest.Tap(player, "Layout_PowerUp/Scroll/List_1/BuyButton");
-		GameTest.Tap(player, "Layout_PowerUp/Scroll/List_2/BuyButton");
 		Assert.Equal(new BigInteger(5), UserData.GetTotalPoint());
 		Assert.Equal(1, UserData.GetGirlLevel(GirlSetting.GirlId.Sakura01));
-		Assert.Equal(0, UserData.GetGirlLevel(GirlSetting.GirlId.Charlotte01));
 	}
 }

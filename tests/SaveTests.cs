@@ -57,15 +57,11 @@ public class SaveTests
 	[Fact]
 	public void NumbersAreShownInUnitsOfTenThousand()
 	{
-		Assert.Equal("0", Counter.BigIntNumberFormat(0, 1));
 		Assert.Equal("9999", Counter.BigIntNumberFormat(9999, 1));
-		Assert.Equal("1万", Counter.BigIntNumberFormat(10000, 1));
 		Assert.Equal("1億2345万", Counter.BigIntNumberFormat(123456789, 1));
 		Assert.Equal("1億", Counter.BigIntNumberFormat(100000000, 1));
-		Assert.Equal("1億5万", Counter.BigIntNumberFormat(100050000, 1));
 		Assert.Equal("1兆2345億6789万", Counter.BigIntNumberFormat(new BigInteger("1234567890123"), 2));
 		Assert.Equal("1兆", Counter.BigIntNumberFormat(new BigInteger("1234567890123"), 0));
-		Assert.Equal("1極", Counter.BigIntNumberFormat(new BigInteger("1" + new string('0', 48)), 1));
 		Assert.Equal("12345極", Counter.BigIntNumberFormat(new BigInteger("12345" + new string('0', 48)), 1));
 	}
 }

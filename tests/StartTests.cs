@@ -24,6 +24,7 @@ public class StartTests
 	[Fact]
 	public void StartOpensTheSceneAnotherSceneAskedFor()
 	{
+		GameTest.NewGame();
 		SceneControl.targetSceneryName = "Library";
 		Player player = new Player();
 		player.Start();
@@ -39,12 +40,14 @@ public class StartTests
 	{
 		Player player = GameTest.NewGame();
 
-		foreach (string scenery in new[] {"PowerUp", "Material", "Library", "Shop", "Top"})
+		// The Library's story music gives way to the battle's on every other screen.
+		foreach (string scenery in new[] {"Library", "PowerUp", "Library", "Material", "Library", "Shop", "Top"})
 		{
 			GameTest.Tap(player, "Sub_BottomButtons/BottomButton/" + scenery);
 			Assert.Equal(scenery, Control.nowSencery);
 			Assert.True(GameTest.Shown("Layout_" + scenery));
 			Assert.True(GameTest.Shown("Sub_BottomButtons"));
+			Assert.Equal(scenery == "Library" ? "story" : "test", Sound.bgm);
 		}
 		Assert.False(GameTest.Shown("Layout_Shop"));
 	}

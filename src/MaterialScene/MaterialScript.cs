@@ -45,6 +45,12 @@ public class MaterialScript : SceneryBase, ISceneryBase
 		// Enemies cannot die while this screen is shown.
 		EnemyController.enemyDeathEnable = false;
 
+		if (EnemyController.IsBoss == true) {
+			Sound.BossBGM();
+		}else{
+			Sound.TestBGM();
+		}
+
 		Counter.SetTotalPointImage(Control.subLayouts["HeaderCounter"].transform.Find("HeaderCounter").gameObject,true);
 		Counter.SetPPSImage(Control.subLayouts["HeaderCounter"].transform.Find("HeaderCounter").gameObject);
 

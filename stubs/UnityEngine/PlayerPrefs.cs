@@ -69,11 +69,6 @@ namespace UnityEngine
 			Values[key] = value.ToString();
 		}
 
-		public static void DeleteAll()
-		{
-			Values.Clear();
-		}
-
 		public static void Save()
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
