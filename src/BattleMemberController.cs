@@ -53,11 +53,12 @@ public class BattleMemberController
 			}
 		}
 		// EXキャラは通常キャラ全員分の毎秒の攻撃力×倍率を，自分の攻撃間隔ごとに与えます．
+		BigInteger standardPPS = GetStandardPPS();
 		foreach (GirlSetting.RealGirlData member in members)
 		{
 			if (member.exCharacter)
 			{
-				member.realAttack = GetStandardPPS() * member.exAttackMagnification * 10 * (int)(member.attackCycle * 10f) / 100;
+				member.realAttack = standardPPS * member.exAttackMagnification * 10 * (int)(member.attackCycle * 10f) / 100;
 			}
 		}
 	}

@@ -19,7 +19,7 @@ public class UserData
 		awaySeconds = 0;
 		if (PlayerPrefs.HasKey("LastSaveTime"))
 		{
-			awaySeconds = DateTimeOffset.Now.ToUnixTimeSeconds() - GetLastSaveTime();
+			awaySeconds = DateTimeOffset.Now.ToUnixTimeSeconds() - long.Parse(PlayerPrefs.GetString("LastSaveTime"));
 		}
 		else
 		{
@@ -62,14 +62,6 @@ public class UserData
 	{
 		PlayerPrefs.SetInt(key, value);
 		Save();
-	}
-
-	//----------------------------------------
-	// 最終セーブ時刻（UNIX秒）
-	//----------------------------------------
-	public static long GetLastSaveTime()
-	{
-		return long.Parse(PlayerPrefs.GetString("LastSaveTime", "" + DateTimeOffset.Now.ToUnixTimeSeconds()));
 	}
 
 	//----------------------------------------
