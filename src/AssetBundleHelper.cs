@@ -141,7 +141,7 @@ public static class AssetBundleHelper
 			yield return null;
 		}
 		
-		using (WWW www = new WWW(url))
+		using (WWW www = WWW.LoadFromCacheOrDownload(url, version))
 		{
 			while (!www.isDone)
 			{
@@ -165,32 +165,36 @@ public static class AssetBundleHelper
 
 			Dictionary<string,Object> results = new Dictionary<string, Object>();
 
-			foreach (string loadTarget in loadTargets)
+			// The bundle is unloaded even when a cast below throws.
+			try
 			{
-				
-				AssetBundleRequest loader = bundle.LoadAsync(loadTarget, typeof(Object));
-				//LoadAsyncは、なぜか極端に速かったので、以下の処理は通った事がありません・・・
-				if (!loader.isDone)
+				foreach (string loadTarget in loadTargets)
 				{
-					if (onProgressed != null)
+				
+					AssetBundleRequest loader = bundle.LoadAsync(loadTarget, typeof(Object));
+					//LoadAsyncは、なぜか極端に速かったので、以下の処理は通った事がありません・・・
+					if (!loader.isDone)
 					{
-						onProgressed(2,1,www.progress);
+						if (onProgressed != null)
+						{
+							onProgressed(2,1,www.progress);
+						}
+						yield return new WaitForSeconds(recheckIntervalSec);
 					}
-					yield return new WaitForSeconds(recheckIntervalSec);
-				}
 		
-				// Names containing "bgm" or "moemoe" are cast to AudioClip, which throws if the
-				// asset has another type.
-				if(loadTarget.IndexOf("bgm") != -1 || loadTarget.IndexOf("moemoe") != -1){
-					results[loadTarget] = (AudioClip)loader.asset;
-				}else{
-					results[loadTarget] = loader.asset;
+					// Names containing "bgm" or "moemoe" are cast to AudioClip, which throws if the
+					// asset has another type.
+					if(loadTarget.IndexOf("bgm") != -1 || loadTarget.IndexOf("moemoe") != -1){
+						results[loadTarget] = (AudioClip)loader.asset;
+					}else{
+						results[loadTarget] = loader.asset;
+					}
 				}
 			}
-
-
-
-			bundle.Unload(false);
+			finally
+			{
+				bundle.Unload(false);
+			}
 
 			if (onFinished != null)
 			{

@@ -55,6 +55,13 @@ public class ModuleTests
 		Assert.IsType<AudioClip>(results["bgm_title"]);
 		Assert.IsType<AudioClip>(results["moemoe_voice"]);
 		Assert.Equal("chara01", results["chara01"].name);
+
+		// The same version again is read from the cache, not downloaded anew.
+		File.Delete(new Uri(url).LocalPath);
+		results = null;
+		player.main.StartCoroutine(AssetBundleHelper.DownloadAndCache(url, 1, new List<string> {"chara01"}, value => results = value, null, 0.1f));
+		RunUntil(player, () => results != null);
+		Assert.Equal("chara01", results["chara01"].name);
 	}
 
 	[Fact]
