@@ -227,8 +227,8 @@ public partial class GirlSetting
 		realGirlData.fileName = girlSettingBase.uniqueName + "_" + string.Format("{0:D2}", realGirlData.equipIndex);
 		// attackCycle is truncated to tenths. realAttack is attackPerSecond times the cycle, e.g.
 		// 200 per second with a cycle of 1.5 gives 200*10*15/100 = 300.
-		BigInteger bigInteger = new BigInteger((int)(girlSettingBase.attackCycle * 10f));
-		realGirlData.realAttack = realGirlData.attackPerSecond * 10 * bigInteger / 100;
+		BigInteger attackCycleTenths = new BigInteger((int)(girlSettingBase.attackCycle * 10f));
+		realGirlData.realAttack = realGirlData.attackPerSecond * 10 * attackCycleTenths / 100;
 		// A girl at or above maxLevel, or at level 0, gets a next cost of 0.
 		if (realGirlData.level >= girlSettingBase.maxLevel)
 		{
@@ -252,30 +252,30 @@ public partial class GirlSetting
 			{
 				if (!levelUpCostCache.ContainsKey(girlId + "_" + realGirlData.limitOverLevel + "_" + (realGirlData.level - 1)))
 				{
-					BigInteger bigInteger2 = new BigInteger(girlSettingBase.baseCost);
+					BigInteger previousCost = new BigInteger(girlSettingBase.baseCost);
 					// This loop fills only the entry for level - 1, not the levels before it. It
 					// stops early once the cap is reached, because every later value would be
 					// clamped to the cap anyway.
 					for (int i = 2; i < realGirlData.level; i++)
 					{
-						bigInteger2 += bigInteger2 * 15 / 100;
-						if (bigInteger2 > new BigInteger("99999999999999999999999999999999999999"))
+						previousCost += previousCost * 15 / 100;
+						if (previousCost > new BigInteger("99999999999999999999999999999999999999"))
 						{
-							bigInteger2 = new BigInteger("99999999999999999999999999999999999999");
+							previousCost = new BigInteger("99999999999999999999999999999999999999");
 							break;
 						}
 					}
-					levelUpCostCache[girlId + "_" + realGirlData.limitOverLevel + "_" + (realGirlData.level - 1)] = bigInteger2;
+					levelUpCostCache[girlId + "_" + realGirlData.limitOverLevel + "_" + (realGirlData.level - 1)] = previousCost;
 				}
-				BigInteger bigInteger3 = levelUpCostCache[girlId + "_" + realGirlData.limitOverLevel + "_" + (realGirlData.level - 1)];
+				BigInteger cost = levelUpCostCache[girlId + "_" + realGirlData.limitOverLevel + "_" + (realGirlData.level - 1)];
 				// Costs grow by 15% per level and are clamped to 38 nines, so once a cost reaches
 				// the cap it stays there at every higher level.
-				bigInteger3 += bigInteger3 * 15 / 100;
-				if (bigInteger3 > new BigInteger("99999999999999999999999999999999999999"))
+				cost += cost * 15 / 100;
+				if (cost > new BigInteger("99999999999999999999999999999999999999"))
 				{
-					bigInteger3 = new BigInteger("99999999999999999999999999999999999999");
+					cost = new BigInteger("99999999999999999999999999999999999999");
 				}
-				levelUpCostCache[girlId + "_" + realGirlData.limitOverLevel + "_" + realGirlData.level] = bigInteger3;
+				levelUpCostCache[girlId + "_" + realGirlData.limitOverLevel + "_" + realGirlData.level] = cost;
 			}
 			realGirlData.nextLevelCost = levelUpCostCache[girlId + "_" + realGirlData.limitOverLevel + "_" + realGirlData.level];
 		}
