@@ -138,15 +138,15 @@ public class StageSetting
     public static void enemyTreasureSettingDebug()
     {
         // The only tiers are 0, the first clear, and 1, every later clear.
-        for (int noGameCount = 0; noGameCount <= 1; noGameCount++) {
+        for (int clearTier = 0; clearTier <= 1; clearTier++) {
             // Covers only the 30 rows that enemyTreasureSetting holds. Stage 31 has no row.
             for (int stage = 0; stage < 30; stage++) {
                 // Slot 0 is never filled. Indices 1 to 5 line up with the material codes.
                 int[] treasureCount = new int[6];
-                for (int i = 0; i < enemyTreasureSetting[noGameCount][stage].Length; i++) {
+                for (int i = 0; i < enemyTreasureSetting[clearTier][stage].Length; i++) {
                     // An empty entry means this enemy drops nothing.
-                    if (enemyTreasureSetting[noGameCount][stage][i] == string.Empty) continue;
-                    var treasureArray = enemyTreasureSetting[noGameCount][stage][i].Split(',');
+                    if (enemyTreasureSetting[clearTier][stage][i] == string.Empty) continue;
+                    var treasureArray = enemyTreasureSetting[clearTier][stage][i].Split(',');
                     // Codes other than "1" to "5" are ignored, matching the default case in
                     // GetRealStageData.
                     switch (treasureArray[0])
@@ -170,7 +170,7 @@ public class StageSetting
                         break;
                     }
                 }
-                var log = "clearCount " + noGameCount + " stage " + (stage + 1) + "\n";
+                var log = "clearCount " + clearTier + " stage " + (stage + 1) + "\n";
                 log += "material1 " + treasureCount[1] + "\n";
                 log += "material2 " + treasureCount[2] + "\n";
                 log += "material3 " + treasureCount[3] + "\n";
@@ -1425,8 +1425,8 @@ public class StageSetting
 
 		// Any clear count above 1 is clamped to 1. From then on the value is used both as a tier
 		// flag and as the first index into enemyTreasureSetting, which has only two tiers.
-		int noGameCount = UserData.GetGameClearCount();
-		if (noGameCount > 1) noGameCount = 1;
+		int clearTier = UserData.GetGameClearCount();
+		if (clearTier > 1) clearTier = 1;
 		settingData.background = settingBase.background;
         // The extra slot holds the boss, which is filled after the loop.
         settingData.enemy = new EnemySettingBase[settingBase.enemyCount + 1];
@@ -1448,20 +1448,20 @@ public class StageSetting
         // first-clear base.
         settingData.enemy[settingBase.enemyCount] = new EnemySettingBase() { imageFileName = settingBase.bossImageFile, hp = settingBase.minBossHp };
         // On repeat clears the base is replaced by the repeat value, not added to it.
-        if (noGameCount != 0) settingData.enemy[settingBase.enemyCount].hp = settingBase.minBossHp2;
+        if (clearTier != 0) settingData.enemy[settingBase.enemyCount].hp = settingBase.minBossHp2;
 
         // This is the damage still missing toward the stage target. It is based on the first-clear
         // target unless the next line switches it.
-        ScottGarland.BigInteger Margin = settingBase.stageHp - UserData.GetStageTotalDamage();
-        if (noGameCount != 0) Margin = settingBase.stageHp2 - UserData.GetStageTotalDamage();
+        ScottGarland.BigInteger margin = settingBase.stageHp - UserData.GetStageTotalDamage();
+        if (clearTier != 0) margin = settingBase.stageHp2 - UserData.GetStageTotalDamage();
         // A zero or negative margin adds nothing, so dealing more damage than the target never
         // lowers the boss below its base. For example, stage 1 on the first clear with 5000 damage
         // dealt gives 1500 + 10000 = 11500, before the PPS bonus.
-        if (Margin > 0) settingData.enemy[settingBase.enemyCount].hp += Margin;
+        if (margin > 0) settingData.enemy[settingBase.enemyCount].hp += margin;
 
         // The PPS bonus is always added. Continuing the example with a PPS of 10, the bonus is 10
         // × 180 = 1800, for a boss HP of 13300.
-        if (noGameCount == 0) {
+        if (clearTier == 0) {
             settingData.enemy[settingBase.enemyCount].hp += BattleMemberController.GetTotalPPS() * settingBase.bonusBossHPByPPS;
         } else {
             settingData.enemy[settingBase.enemyCount].hp += BattleMemberController.GetTotalPPS() * settingBase.bonusBossHPByPPS2;
@@ -1469,7 +1469,7 @@ public class StageSetting
 
 		// Shares the table's array rather than copying it.
 		settingData.clearBonus = settingBase.clearBonus;
-		if( noGameCount != 0 ) settingData.clearBonus = settingBase.clearBonus2;
+		if( clearTier != 0 ) settingData.clearBonus = settingBase.clearBonus2;
 
 		// The boss has no entry, so this array is one shorter than enemy.
 		settingData.enemyTreasure = new treasureSetting[settingBase.enemyCount];
@@ -1477,14 +1477,14 @@ public class StageSetting
 		{
 			// Row stageId - 1 must exist in the drop table and must have at least enemyCount
 			// entries. Stage 31 has no row, but its enemyCount is 0, so this loop never reads one.
-			if (enemyTreasureSetting[noGameCount][stageId - 1][i] == string.Empty) {
+			if (enemyTreasureSetting[clearTier][stageId - 1][i] == string.Empty) {
 				settingData.enemyTreasure[i] = new treasureSetting();
 			}
 			else
 			{
 				// Entries are expected in the form "code,count". The count string is passed
 				// straight to the BigInteger constructor.
-				var treasureArray = enemyTreasureSetting[noGameCount][stageId - 1][i].Split(',');
+				var treasureArray = enemyTreasureSetting[clearTier][stageId - 1][i].Split(',');
 				switch (treasureArray[0])
 				{
 				case "1":
