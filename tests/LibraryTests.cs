@@ -12,7 +12,7 @@ public class LibraryTests
 	{
 		Player player = new Player();
 		player.Start();
-		LibraryScene.LibraryScript.viewIngPage = "map";
+		LibraryScene.LibraryScript.viewingPage = "map";
 		GameTest.Tap(player, "Sub_BottomButtons/BottomButton/Library");
 		if (page != "Map")
 		{

@@ -15,7 +15,7 @@ namespace LibraryScene
         {
         }
 
-        public static string viewIngPage = "map";  //表示ページ
+        public static string viewingPage = "map";  //表示ページ
 
         // イベント系
         int eventLine = 0;  //現在のイベント行
@@ -33,31 +33,31 @@ namespace LibraryScene
             //左列ボタンにイベント追加
             com.dornetro.unityLibraries.LS.ClickEvent.SetOnClickEvent(
                 Find("LeftColumn/Map"),
-                () => { viewIngPage = "map"; SetImages(); },
+                () => { viewingPage = "map"; SetImages(); },
                 UIButtonMessage.Trigger.OnClick
             );
 
             com.dornetro.unityLibraries.LS.ClickEvent.SetOnClickEvent(
                 Find("LeftColumn/Boss"),
-                () => { viewIngPage = "boss"; SetImages(); },
+                () => { viewingPage = "boss"; SetImages(); },
                 UIButtonMessage.Trigger.OnClick
             );
 
             com.dornetro.unityLibraries.LS.ClickEvent.SetOnClickEvent(
                 Find("LeftColumn/Monster"),
-                () => { viewIngPage = "monster"; SetImages(); },
+                () => { viewingPage = "monster"; SetImages(); },
                 UIButtonMessage.Trigger.OnClick
             );
 
             com.dornetro.unityLibraries.LS.ClickEvent.SetOnClickEvent(
                 Find("LeftColumn/Ranking"),
-                () => { viewIngPage = "ranking"; SetImages(); },
+                () => { viewingPage = "ranking"; SetImages(); },
                 UIButtonMessage.Trigger.OnClick
             );
 
             com.dornetro.unityLibraries.LS.ClickEvent.SetOnClickEvent(
                 Find("LeftColumn/Log"),
-                () => { viewIngPage = "log"; SetImages(); },
+                () => { viewingPage = "log"; SetImages(); },
                 UIButtonMessage.Trigger.OnClick
             );
 
@@ -127,7 +127,7 @@ namespace LibraryScene
             // the page.
             Hide("Event");
 
-            // The page last viewed is shown again, because viewIngPage is static and keeps its
+            // The page last viewed is shown again, because viewingPage is static and keeps its
             // value across visits.
             SetImages();
         }
@@ -157,7 +157,7 @@ namespace LibraryScene
             // never rebuilt this way.
             if (rankingUpdateWait < 0) {
                 rankingUpdateWait = 3;
-                switch (viewIngPage) {
+                switch (viewingPage) {
                     case "ranking": SetRankingImages(); break;
                     case "log": SetLogImages(); break;
                 }
@@ -176,7 +176,7 @@ namespace LibraryScene
         /// </summary>
         void SetImages()
         {
-            switch (viewIngPage) {
+            switch (viewingPage) {
                 case "map":
                     SetMapImages();
                     break;
@@ -619,16 +619,15 @@ namespace LibraryScene
             for (int i = 0; i <= 30; i++) {
 
                 //リストアイテム
-                int iCopy = i;
                 GameObject item;
-                if (com.dornetro.unityLibraries.LS.Control.layouts["Library"].transform.Find("Log/ItemList/List_" + iCopy) == null) {
+                if (com.dornetro.unityLibraries.LS.Control.layouts["Library"].transform.Find("Log/ItemList/List_" + i) == null) {
                     item = UnityEngine.Object.Instantiate(obj) as GameObject;
                     item.transform.parent = Find("Log/ItemList").transform;
-                    item.name = "List_" + iCopy;
+                    item.name = "List_" + i;
                     item.transform.localScale = new Vector3(1, 1, 1);
                 }
                 else {
-                    item = Find("Log/ItemList/List_" + iCopy);
+                    item = Find("Log/ItemList/List_" + i);
                 }
 
                 //データ取得
@@ -651,8 +650,8 @@ namespace LibraryScene
 
                 item.SetActive(true);
                 // Rows are spaced 58 apart, starting at y = 84. Day 30 sits at 84 - 30*58 = -1656.
-                item.transform.localPosition = new Vector3(0, 84 - iCopy * 58, 0);
-                barHeight = 84 - iCopy * 58;
+                item.transform.localPosition = new Vector3(0, 84 - i * 58, 0);
+                barHeight = 84 - i * 58;
             }
 
             //表示
@@ -873,8 +872,7 @@ namespace LibraryScene
             var ad = com.dornetro.unityLibraries.LS.AdManager.GetInstance();
             ad.HideAll();
 
-            EventSetting.EventSettingBase eventSetting = new EventSetting.EventSettingBase();
-            eventSetting = EventSetting.eventSetting[eventNumber];
+            EventSetting.EventSettingBase eventSetting = EventSetting.eventSetting[eventNumber];
 
             // Once eventLine reaches the number of talk lines, the next tap closes the story
             // instead of reading past the end.
