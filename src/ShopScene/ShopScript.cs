@@ -2,7 +2,6 @@ namespace ShopScene
 {
 	using System.Collections.Generic;
 	using com.dornetro.unityLibraries.LS;
-	using ScottGarland;
 	using UnityEngine;
 
 	/// <summary>
@@ -211,8 +210,8 @@ namespace ShopScene
 
 			// The gold packs show one hour and five hours of current points per second. For
 			// example, at 10 PPS that is 36000 and 180000.
-			this.Find("Scroll/SpecialItem3Gold1/Effect").GetComponent<UILabel>().text = "[000000]+" + Counter.BigIntNumberFormat(BattleMemberController.GetTotalPPS() * (BigInteger)3600,1) + "[000000]G";
-			this.Find("Scroll/SpecialItem4Gold5/Effect").GetComponent<UILabel>().text = "[000000]+" + Counter.BigIntNumberFormat(BattleMemberController.GetTotalPPS() * (BigInteger)18000,1) + "[000000]G";
+			this.Find("Scroll/SpecialItem3Gold1/Effect").GetComponent<UILabel>().text = "[000000]+" + Counter.BigIntNumberFormat(BattleMemberController.GetTotalPPS() * 3600,1) + "[000000]G";
+			this.Find("Scroll/SpecialItem4Gold5/Effect").GetComponent<UILabel>().text = "[000000]+" + Counter.BigIntNumberFormat(BattleMemberController.GetTotalPPS() * 18000,1) + "[000000]G";
 
 			if (UserData.GetOffAdFlag()) {
 				this.Hide(new string[]{"Scroll/SpecialItem5OffAd/BuyButton"});
@@ -431,7 +430,7 @@ namespace ShopScene
 					{
 						// Grants PPS × hours × 3600. BigInteger keeps large PPS values from
 						// overflowing.
-						Counter.AddTotalPoint(BattleMemberController.GetTotalPPS() * (BigInteger)this.buyingItemNumber * (BigInteger)3600);
+						Counter.AddTotalPoint(BattleMemberController.GetTotalPPS() * this.buyingItemNumber * 3600);
 						Sound.BuyItem();
 
 						this.SetListImages();
