@@ -22,7 +22,7 @@ namespace net.talvira.cs.game.IndependentModules
 		{
 			UniqueKey ret;
 			//超えてしまった場合、無限にループすると悲惨なので安全装置(内容の模範)を入れておきます。
-			int recursiveCount = 0;
+			int tryCount = 0;
 
 			while(true){
 				ret = new UniqueKey();
@@ -32,8 +32,8 @@ namespace net.talvira.cs.game.IndependentModules
 					generatedKeys[ret.hashCache] = ret;
 					break;
 				}
-				recursiveCount++;
-				if(recursiveCount > 100000){
+				tryCount++;
+				if(tryCount > 100000){
 					throw new System.Exception("UniqueKey生成試行回数が100000回を超えました。異常と判定して例外を出力します。");
 				}
 			}
